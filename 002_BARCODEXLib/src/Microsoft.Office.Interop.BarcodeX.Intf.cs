@@ -1,9 +1,11 @@
 namespace BARCODEXLib
 {
     using System;
+    using System.Collections.Generic;
     using System.Reflection;
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices.ComTypes;
     
     
     /// <summary>
@@ -44,14 +46,12 @@ namespace BARCODEXLib
     }
 
     /// <summary>
-    /// Type library flag 16 is carried on every event delegate; keep it matching the other handler
-    /// delegates if new ones are added.
+    /// C# takes no TypeLibType on delegates, so the event delegates carry ComVisible(false) alone;
+    /// type library flag 16 stands on _DBarcodeXEvents_Event, the interface whose events they type.
     /// </summary>
-    [TypeLibType(((short)(16)))]
     [ComVisible(false)]
     public delegate void _DBarcodeXEvents_ClickEventHandler();
 
-    [TypeLibType(((short)(16)))]
     [ComVisible(false)]
     public delegate void _DBarcodeXEvents_DblClickEventHandler();
 
@@ -59,7 +59,6 @@ namespace BARCODEXLib
     /// Button and Shift arrive as 16-bit values and x, y as pixel coordinates, matching the
     /// MouseDown member of the event interface.
     /// </summary>
-    [TypeLibType(((short)(16)))]
     [ComVisible(false)]
     public delegate void _DBarcodeXEvents_MouseDownEventHandler(
                     short Button, 
@@ -67,7 +66,6 @@ namespace BARCODEXLib
                     [ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, 
                     [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
 
-    [TypeLibType(((short)(16)))]
     [ComVisible(false)]
     public delegate void _DBarcodeXEvents_MouseMoveEventHandler(
                     short Button, 
@@ -75,7 +73,6 @@ namespace BARCODEXLib
                     [ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, 
                     [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
 
-    [TypeLibType(((short)(16)))]
     [ComVisible(false)]
     public delegate void _DBarcodeXEvents_MouseUpEventHandler(
                     short Button, 
@@ -83,7 +80,6 @@ namespace BARCODEXLib
                     [ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, 
                     [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
 
-    [TypeLibType(((short)(16)))]
     [ComVisible(false)]
     public delegate void _DBarcodeXEvents_ResizeEventHandler();
 
@@ -97,6 +93,171 @@ namespace BARCODEXLib
     [DefaultMember("_Caption")]
     public interface _DBarcodeX
     {
+        [DispId(-512)]
+        stdole.IFontDisp Font
+        {
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+        
+        [DispId(-501)]
+        uint BackColor
+        {
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            set;
+        }
+        
+        [DispId(-513)]
+        uint ForeColor
+        {
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            set;
+        }
+        
+        [DispId(0)]
+        string _Caption
+        {
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        
+        [DispId(1)]
+        bcxType BarcodeType
+        {
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            set;
+        }
+        
+        [DispId(2)]
+        int hasText
+        {
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            set;
+        }
+        
+        [DispId(3)]
+        int Orientation
+        {
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            set;
+        }
+        
+        [DispId(4)]
+        int PDF417Rows
+        {
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            set;
+        }
+        
+        [DispId(5)]
+        int PDF417Cols
+        {
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            set;
+        }
+        
+        [DispId(6)]
+        int PDF417ECLevel
+        {
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            set;
+        }
+        
+        [DispId(7)]
+        int Scaling
+        {
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            set;
+        }
+        
+        [DispId(8)]
+        string Title
+        {
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        
+        [DispId(9)]
+        bcxAlign BarcodeAlign
+        {
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            set;
+        }
+        
+        [DispId(10)]
+        stdole.IPictureDisp Picture
+        {
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+        
+        [DispId(11)]
+        string GetCheckDigit
+        {
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        
+        [DispId(12)]
+        string Caption
+        {
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        
+        [DispId(13)]
+        int IsSizeOK
+        {
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            set;
+        }
+        
         /// <summary>
         /// PreserveSig keeps the raw int result instead of turning a failure code into an
         /// exception, so callers must check the returned value themselves.
@@ -209,6 +370,28 @@ namespace BARCODEXLib
         [DispId(-601)]
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void DblClick();
+    }
+    
+    /// <summary>
+    /// The events of _DBarcodeXEvents as .NET events; the runtime hands each handler added on a
+    /// BarcodeXClass object to _DBarcodeXEvents_EventProvider.
+    /// </summary>
+    [ComEventInterface(typeof(_DBarcodeXEvents), typeof(_DBarcodeXEvents_EventProvider))]
+    [TypeLibType(((short)(16)))]
+    [ComVisible(false)]
+    public interface _DBarcodeXEvents_Event
+    {
+        event _DBarcodeXEvents_DblClickEventHandler DblClick;
+        
+        event _DBarcodeXEvents_ClickEventHandler Click;
+        
+        event _DBarcodeXEvents_ResizeEventHandler Resize;
+        
+        event _DBarcodeXEvents_MouseUpEventHandler MouseUp;
+        
+        event _DBarcodeXEvents_MouseMoveEventHandler MouseMove;
+        
+        event _DBarcodeXEvents_MouseDownEventHandler MouseDown;
     }
     
     /// <summary>
@@ -326,6 +509,27 @@ namespace BARCODEXLib
     }
     
     /// <summary>
+    /// The windowless helper as its coclass: "new CBarcodeX()" creates a CBarcodeXClass.
+    /// </summary>
+    [ComImport()]
+    [Guid("D89C268B-9C79-473C-AFF1-723FDE210396")]
+    [CoClass(typeof(CBarcodeXClass))]
+    public interface CBarcodeX : ICBarcodeX
+    {
+    }
+    
+    /// <summary>
+    /// The control as its coclass: "new BarcodeX()" creates a BarcodeXClass, with the dispatch
+    /// interface and the events together.
+    /// </summary>
+    [ComImport()]
+    [Guid("8E515445-86DF-11D3-A630-444553540001")]
+    [CoClass(typeof(BarcodeXClass))]
+    public interface BarcodeX : _DBarcodeX, _DBarcodeXEvents_Event
+    {
+    }
+    
+    /// <summary>
     /// The event source names _DBarcodeXEvents; the doubled null terminator ends the list of source
     /// interfaces.
     /// </summary>
@@ -337,6 +541,183 @@ namespace BARCODEXLib
     [ComSourceInterfaces("BARCODEXLib._DBarcodeXEvents\0\0")]
     public class BarcodeXClass : _DBarcodeX, BarcodeX, _DBarcodeXEvents_Event
     {
+        [DispId(-512)]
+        public virtual extern stdole.IFontDisp Font
+        {
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+        
+        [DispId(-501)]
+        public virtual extern uint BackColor
+        {
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            set;
+        }
+        
+        [DispId(-513)]
+        public virtual extern uint ForeColor
+        {
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            set;
+        }
+        
+        [DispId(0)]
+        public virtual extern string _Caption
+        {
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        
+        [DispId(1)]
+        public virtual extern bcxType BarcodeType
+        {
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            set;
+        }
+        
+        [DispId(2)]
+        public virtual extern int hasText
+        {
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            set;
+        }
+        
+        [DispId(3)]
+        public virtual extern int Orientation
+        {
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            set;
+        }
+        
+        [DispId(4)]
+        public virtual extern int PDF417Rows
+        {
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            set;
+        }
+        
+        [DispId(5)]
+        public virtual extern int PDF417Cols
+        {
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            set;
+        }
+        
+        [DispId(6)]
+        public virtual extern int PDF417ECLevel
+        {
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            set;
+        }
+        
+        [DispId(7)]
+        public virtual extern int Scaling
+        {
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            set;
+        }
+        
+        [DispId(8)]
+        public virtual extern string Title
+        {
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        
+        [DispId(9)]
+        public virtual extern bcxAlign BarcodeAlign
+        {
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            set;
+        }
+        
+        [DispId(10)]
+        public virtual extern stdole.IPictureDisp Picture
+        {
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+        
+        [DispId(11)]
+        public virtual extern string GetCheckDigit
+        {
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        
+        [DispId(12)]
+        public virtual extern string Caption
+        {
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        
+        [DispId(13)]
+        public virtual extern int IsSizeOK
+        {
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImplAttribute(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            set;
+        }
+        
+        public virtual extern event _DBarcodeXEvents_DblClickEventHandler DblClick;
+        
+        public virtual extern event _DBarcodeXEvents_ClickEventHandler Click;
+        
+        public virtual extern event _DBarcodeXEvents_ResizeEventHandler Resize;
+        
+        public virtual extern event _DBarcodeXEvents_MouseUpEventHandler MouseUp;
+        
+        public virtual extern event _DBarcodeXEvents_MouseMoveEventHandler MouseMove;
+        
+        public virtual extern event _DBarcodeXEvents_MouseDownEventHandler MouseDown;
+        
         /// <summary>
         /// Dispatch ids 14 to 20 and the stock ids mirror _DBarcodeX; changing one side without the
         /// other makes calls go to the wrong member.
@@ -497,6 +878,143 @@ namespace BARCODEXLib
             this.m_MouseUpDelegate = null;
             this.m_MouseMoveDelegate = null;
             this.m_MouseDownDelegate = null;
+        }
+    }
+    
+    /// <summary>
+    /// Event provider behind _DBarcodeXEvents_Event, made by the runtime over the control's COM
+    /// object: each handler added gets a sink of its own, advised on the control's connection point
+    /// for _DBarcodeXEvents. Add, remove and Dispose lock on the provider itself.
+    /// </summary>
+    internal sealed class _DBarcodeXEvents_EventProvider : _DBarcodeXEvents_Event, IDisposable
+    {
+        
+        private IConnectionPointContainer m_ConnectionPointContainer;
+        
+        /// <summary>
+        /// Found when the first handler is added, and let go once no sink is left.
+        /// </summary>
+        private IConnectionPoint m_ConnectionPoint;
+        
+        private List<_DBarcodeXEvents_SinkHelper> m_aEventSinkHelpers = new List<_DBarcodeXEvents_SinkHelper>();
+        
+        public _DBarcodeXEvents_EventProvider(object eventSource)
+        {
+            this.m_ConnectionPointContainer = ((IConnectionPointContainer)(eventSource));
+        }
+        
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        private void Advise(_DBarcodeXEvents_SinkHelper sink)
+        {
+            if ((this.m_ConnectionPoint == null))
+            {
+                Guid iid = typeof(_DBarcodeXEvents).GUID;
+                this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out this.m_ConnectionPoint);
+            }
+            this.m_ConnectionPoint.Advise(sink, out sink.m_dwCookie);
+            this.m_aEventSinkHelpers.Add(sink);
+        }
+        
+        /// <summary>
+        /// Unadvises the first sink whose slot holds the handler; a handler never added is ignored.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        private void Unadvise(Delegate handler, Func<_DBarcodeXEvents_SinkHelper, Delegate> slot)
+        {
+            _DBarcodeXEvents_SinkHelper sink = this.m_aEventSinkHelpers.Find(s => ((slot(s) != null) && slot(s).Equals(handler)));
+            if ((sink == null))
+            {
+                return;
+            }
+            this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+            this.m_aEventSinkHelpers.Remove(sink);
+            if ((this.m_aEventSinkHelpers.Count == 0))
+            {
+                this.m_ConnectionPoint = null;
+            }
+        }
+        
+        public event _DBarcodeXEvents_DblClickEventHandler DblClick
+        {
+            add
+            {
+                this.Advise(new _DBarcodeXEvents_SinkHelper { m_DblClickDelegate = value });
+            }
+            remove
+            {
+                this.Unadvise(value, sink => sink.m_DblClickDelegate);
+            }
+        }
+        
+        public event _DBarcodeXEvents_ClickEventHandler Click
+        {
+            add
+            {
+                this.Advise(new _DBarcodeXEvents_SinkHelper { m_ClickDelegate = value });
+            }
+            remove
+            {
+                this.Unadvise(value, sink => sink.m_ClickDelegate);
+            }
+        }
+        
+        public event _DBarcodeXEvents_ResizeEventHandler Resize
+        {
+            add
+            {
+                this.Advise(new _DBarcodeXEvents_SinkHelper { m_ResizeDelegate = value });
+            }
+            remove
+            {
+                this.Unadvise(value, sink => sink.m_ResizeDelegate);
+            }
+        }
+        
+        public event _DBarcodeXEvents_MouseUpEventHandler MouseUp
+        {
+            add
+            {
+                this.Advise(new _DBarcodeXEvents_SinkHelper { m_MouseUpDelegate = value });
+            }
+            remove
+            {
+                this.Unadvise(value, sink => sink.m_MouseUpDelegate);
+            }
+        }
+        
+        public event _DBarcodeXEvents_MouseMoveEventHandler MouseMove
+        {
+            add
+            {
+                this.Advise(new _DBarcodeXEvents_SinkHelper { m_MouseMoveDelegate = value });
+            }
+            remove
+            {
+                this.Unadvise(value, sink => sink.m_MouseMoveDelegate);
+            }
+        }
+        
+        public event _DBarcodeXEvents_MouseDownEventHandler MouseDown
+        {
+            add
+            {
+                this.Advise(new _DBarcodeXEvents_SinkHelper { m_MouseDownDelegate = value });
+            }
+            remove
+            {
+                this.Unadvise(value, sink => sink.m_MouseDownDelegate);
+            }
+        }
+        
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        public void Dispose()
+        {
+            foreach (_DBarcodeXEvents_SinkHelper sink in this.m_aEventSinkHelpers)
+            {
+                this.m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+            }
+            this.m_aEventSinkHelpers.Clear();
+            this.m_ConnectionPoint = null;
         }
     }
 }
