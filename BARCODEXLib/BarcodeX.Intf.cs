@@ -45,7 +45,8 @@ namespace BARCODEXLib
 
     /// <summary>
     /// C# takes no TypeLibType on delegates, so the event delegates carry ComVisible(false) alone;
-    /// type library flag 16 stands on _DBarcodeXEvents_Event, the interface whose events they type.
+    /// the type library flag FHidden stands on _DBarcodeXEvents_Event, the interface whose events
+    /// they type.
     /// </summary>
     [ComVisible(false)]
     public delegate void _DBarcodeXEvents_ClickEventHandler();
@@ -87,7 +88,7 @@ namespace BARCODEXLib
     [ComImport()]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [Guid("8E515445-86DF-11D3-A630-444553540001")]
-    [TypeLibType(((short)(4112)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     [DefaultMember("_Caption")]
     public interface _DBarcodeX
     {
@@ -321,7 +322,7 @@ namespace BARCODEXLib
     /// </summary>
     [ComImport()]
     [Guid("8E515446-86DF-11D3-A630-444553540001")]
-    [TypeLibType(((short)(4096)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DBarcodeXEvents
     {
@@ -375,7 +376,7 @@ namespace BARCODEXLib
     /// BarcodeXClass object to _DBarcodeXEvents_EventProvider.
     /// </summary>
     [ComEventInterface(typeof(_DBarcodeXEvents), typeof(_DBarcodeXEvents_EventProvider))]
-    [TypeLibType(((short)(16)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface _DBarcodeXEvents_Event
     {
@@ -398,8 +399,8 @@ namespace BARCODEXLib
     /// </summary>
     [ComImport()]
     [Guid("CE03A5A5-1F88-4794-90B9-CD5AE5300DC5")]
-    [TypeLibType(((short)(2)))]
-    [ClassInterface(((short)(0)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
     public class CBarcodeXClass : ICBarcodeX, CBarcodeX
     {
         /// <summary>
@@ -461,7 +462,7 @@ namespace BARCODEXLib
     /// </summary>
     [ComImport()]
     [Guid("D89C268B-9C79-473C-AFF1-723FDE210396")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface ICBarcodeX
     {
         [DispId(1)]
@@ -534,7 +535,7 @@ namespace BARCODEXLib
     [ComImport()]
     [Guid("8E515447-86DF-11D3-A630-444553540001")]
     [TypeLibType(((short)(38)))]
-    [ClassInterface(((short)(0)))]
+    [ClassInterface(ClassInterfaceType.None)]
     [DefaultMember("_Caption")]
     [ComSourceInterfaces("BARCODEXLib._DBarcodeXEvents\0\0")]
     public class BarcodeXClass : _DBarcodeX, BarcodeX, _DBarcodeXEvents_Event
@@ -775,7 +776,7 @@ namespace BARCODEXLib
     /// <summary>
     /// Helper class to support events in the interface '_DBarcodeXEvents'
     /// </summary>
-    [ClassInterface(((short)(0)))]
+    [ClassInterface(ClassInterfaceType.None)]
     public sealed class _DBarcodeXEvents_SinkHelper : _DBarcodeXEvents
     {
         
