@@ -21,42 +21,36 @@ namespace AxBARCODEXLib
 		
 		public virtual void DblClick()
 		{
-			System.EventArgs e = new System.EventArgs();
 			// Passes the hosting AxBarcodeX as sender, not this sink, so handlers see the form
 			// control.
-			parent.RaiseOnDblClick(parent, e);
+			parent.RaiseOnDblClick(parent, new System.EventArgs());
 		}
 		
 		public virtual void Click()
 		{
-			System.EventArgs e = new System.EventArgs();
-			parent.RaiseOnClickEvent(parent, e);
+			parent.RaiseOnClickEvent(parent, new System.EventArgs());
 		}
 		
 		public virtual void Resize()
 		{
-			System.EventArgs e = new System.EventArgs();
-			parent.RaiseOnResizeEvent(parent, e);
+			parent.RaiseOnResizeEvent(parent, new System.EventArgs());
 		}
 		
 		public virtual void MouseUp(short button, short shift, int x, int y)
 		{
 			// Button, shift and coordinates pass through unchanged, not converted to Windows Forms
 			// mouse types.
-			_DBarcodeXEvents_MouseUpEvent e = new _DBarcodeXEvents_MouseUpEvent(button, shift, x, y);
-			parent.RaiseOnMouseUpEvent(parent, e);
+			parent.RaiseOnMouseUpEvent(parent, new _DBarcodeXEvents_MouseUpEvent(button, shift, x, y));
 		}
 		
 		public virtual void MouseMove(short button, short shift, int x, int y)
 		{
-			_DBarcodeXEvents_MouseMoveEvent e = new _DBarcodeXEvents_MouseMoveEvent(button, shift, x, y);
-			parent.RaiseOnMouseMoveEvent(parent, e);
+			parent.RaiseOnMouseMoveEvent(parent, new _DBarcodeXEvents_MouseMoveEvent(button, shift, x, y));
 		}
 		
 		public virtual void MouseDown(short button, short shift, int x, int y)
 		{
-			_DBarcodeXEvents_MouseDownEvent e = new _DBarcodeXEvents_MouseDownEvent(button, shift, x, y);
-			parent.RaiseOnMouseDownEvent(parent, e);
+			parent.RaiseOnMouseDownEvent(parent, new _DBarcodeXEvents_MouseDownEvent(button, shift, x, y));
 		}
 	}
 }
